@@ -43,9 +43,6 @@ namespace CyraLin
             {
                 try
                 {
-                    // The constructor already put the recipient in To, so this adds the same
-                    // address a second time.
-                    message.To.Add(to);
                     message.IsBodyHtml = true;
                     smtp.Send(message);
                     return true;
@@ -169,13 +166,17 @@ namespace CyraLin
         }
         /// <summary>
         /// Without textlog the URL only checks the email; with it, rinnovo picks whether the text
-        /// goes out as rinnovo or logappwin. The values are added to the URL unencoded.
+        /// goes out as rinnovo or logappwin. The values are escaped for the URL; the address is
+        /// the urlinit setting unless the caller names one.
         /// </summary>
-        public static bool getHtml(string email, ref string result, ref string err, string textlog = null , bool rinnovo = false, string urlinit = "https://service.example")
+        public static bool getHtml(string email, ref string result, ref string err, string textlog = null , bool rinnovo = false, string urlinit = null)
         {
             try
             {
                string url = "";
+               urlinit = urlinit ?? Properties.Settings.Default.urlinit;
+               email = Uri.EscapeDataString(email);
+               textlog = textlog == null ? null : Uri.EscapeDataString(textlog);
                if (String.IsNullOrEmpty(textlog))
                { url = urlinit + "/checkclientexist.php?email=" + email; }
                else

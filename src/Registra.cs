@@ -52,12 +52,14 @@ namespace CyraLin
 
         private void Registra_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Only hidden, like the help windows, so that REGISTRA shows it again.
+            e.Cancel = true;
             this.Hide();
         }
 
         /// <summary>
-        /// Refuses a start after an existing booking's start and up to and including its end. Only
-        /// the new start is compared. With 20:00–21:00 booked, 20:00 passes and 20:30 or 21:00 are
+        /// Refuses a start from an existing booking's start up to and including its end. Only
+        /// the new start is compared. With 20:00–21:00 booked, 20:00, 20:30 and 21:00 are
         /// refused. Any exception, such as an unparseable stored date, is logged and counts as a
         /// refusal.
         /// </summary>
@@ -69,7 +71,7 @@ namespace CyraLin
                 {
                     DateTime dateTime1 = Convert.ToDateTime(row["date_start"]);
                     DateTime dateTime2 = Convert.ToDateTime(row["date_end"]);
-                    if (inizio > dateTime1 && inizio <= dateTime2)
+                    if (inizio >= dateTime1 && inizio <= dateTime2)
                     {
                         err = "Esiste già una registrazione che rientra nella data di inizio selezionata!";
                         return false;
@@ -182,10 +184,10 @@ namespace CyraLin
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // This handler never clears refreshdgrec, so while it stays set the grid is rebuilt on
-            // every 1000 ms tick.
+            // The grid is rebuilt once each time refreshdgrec is set.
             if (!CollegamentoForm.refreshdgrec)
                 return;
+            CollegamentoForm.refreshdgrec = false;
             dg_myrec.Rows.Clear();
             foreach (DataRow row in (InternalDataCollectionBase) CollegamentoForm.DSrec.Tables["rec"].Rows)
                 dg_myrec.Rows.Add(new object[4] { (object) row["namechannel"].ToString(), (object) row["date_start"].ToString(), (object) row["date_end"].ToString(), (object) "ELIMINA" });
@@ -222,7 +224,7 @@ namespace CyraLin
             }
         }
 
-        private void bt_stoprec_Click(object sender, EventArgs e)
+        public void bt_stoprec_Click(object sender, EventArgs e)
         {
             CollegamentoForm.Lista.timer5.Stop();
             // Throws if no process with this id is running. CloseMainWindow only asks the process
@@ -233,6 +235,7 @@ namespace CyraLin
             processById.Dispose();
             ((Control) CollegamentoForm.Lista.txt_report).Text = "La registrazione è terminata :" + Environment.NewLine + "Canale: " + CollegamentoForm.Lista.registering["namechannel"].ToString() + Environment.NewLine + "Inizio: " + CollegamentoForm.Lista.registering["date_start"].ToString() + Environment.NewLine + "Fine: " + DateTime.Now.ToString();
             CollegamentoForm.Lista.recon = false;
+            CollegamentoForm.timer5start = false;
             // The report reads registering, so it is built before the row leaves the table.
             // Removal is by reference, so grid order does not matter here.
             CollegamentoForm.DSrec.Tables["rec"].Rows.Remove(CollegamentoForm.Lista.registering);

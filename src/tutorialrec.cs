@@ -64,6 +64,10 @@ namespace CyraLin
             // setting is only ever set to true here.
             e.Cancel = true;
             this.Hide();
+            // Mono re-enables the windows that ShowDialog disabled only when the dialog really
+            // closes, so they are enabled here.
+            foreach (Form form in Application.OpenForms)
+                form.Enabled = true;
         }
     }
 }

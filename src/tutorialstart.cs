@@ -83,6 +83,10 @@ namespace CyraLin
             }
             e.Cancel = true;
             this.Hide();
+            // Mono re-enables the windows that ShowDialog disabled only when the dialog really
+            // closes, so they are enabled here.
+            foreach (Form form in Application.OpenForms)
+                form.Enabled = true;
         }
     }
 }
