@@ -195,8 +195,9 @@ namespace CyraLin
 
         private void bt_openrecfolder_Click(object sender, EventArgs e)
         {
-            // Personal is the user's Documents folder.
-            Process.Start("explorer.exe", Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\RECIPTV\\");
+            // Personal is the user's Documents folder. The platform's separator: Mono reads a
+            // backslash in the arguments as an escape, and a trailing one fails the start.
+            Process.Start("explorer.exe", System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RECIPTV") + System.IO.Path.DirectorySeparatorChar);
         }
 
         private void bt_tutorial_Click(object sender, EventArgs e)

@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -95,6 +98,60 @@ namespace CyraLin.Tests
         public static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// Writes an m3u list of name/link pairs and gives back its file:// link.
+        /// </summary>
+        public static string M3u(params string[] nomilink)
+        {
+            string file = Path.GetTempFileName();
+            List<string> righe = new List<string> { "#EXTM3U" };
+            for (int i = 0; i < nomilink.Length; i += 2)
+                righe.AddRange(new[] { "#EXTINF:-1," + nomilink[i], nomilink[i + 1] });
+            File.WriteAllLines(file, righe);
+            return new Uri(file).AbsoluteUri;
+        }
+
+        /// <summary>
+        /// Loads a list into Lista, Registra and dt_listaload as a first sign-in of the run does.
+        /// </summary>
+        public static void Carica(string link)
+        {
+            File.Delete("mylist.m3u");
+            CollegamentoForm.dt_listaload = new DataTable();
+            CollegamentoForm.Lista.ClearItems();
+            Find<ListBox>(CollegamentoForm.Registra, "listBox1").Items.Clear();
+            string err = "";
+            Assert.True(Function.CallLinks(link, ref err), err);
+        }
+
+        public static readonly string rai1 = "http://stream.example/rai1", rete4 = "http://stream.example/rete4";
+
+        /// <summary>
+        /// Lista shown with the list Rai 1, Rete 4, and the help windows skipped.
+        /// </summary>
+        public static Lista Lista()
+        {
+            Properties.Settings.Default.nonmostrarepiu = true;
+            Properties.Settings.Default.nonmostrarepiu2 = true;
+            Carica(M3u("Rai 1", rai1, "Rete 4", rete4));
+            CollegamentoForm.Lista.Show();
+            return CollegamentoForm.Lista;
+        }
+
+        /// <summary>
+        /// Puts a script named nome first on PATH; it writes its arguments into the returned file.
+        /// </summary>
+        public static string Finto(string nome, string coda)
+        {
+            string cartella = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(cartella);
+            string script = Path.Combine(cartella, nome);
+            File.WriteAllText(script, "#!/bin/sh\necho \"$@\" > \"$0.args\"\n" + coda + "\n");
+            Process.Start("chmod", "+x " + script).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", cartella + ":" + Environment.GetEnvironmentVariable("PATH"));
+            return script + ".args";
         }
     }
 }
