@@ -118,6 +118,7 @@ namespace CyraLin.Tests
                 Lista senza = new Lista();
                 Assert.Empty(Ui.Answer(() => { senza.Show(); Application.DoEvents(); }));
                 Properties.Settings.Default.nonmostrarepiu2 = false;
+                Properties.Settings.Default.Save();
                 Lista con = new Lista();
                 Assert.StartsWith("Benvenuto!", Assert.Single(Ui.Answer(() => { con.Show(); Application.DoEvents(); })));
                 Assert.True(con.Enabled);
