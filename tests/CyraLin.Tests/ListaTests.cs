@@ -99,8 +99,7 @@ namespace CyraLin.Tests
             {
                 Lista lista = Ui.Lista();
                 Guarda(lista, "1)RETE 4");
-                Guarda(lista, "0)RAI 1");
-                Guarda(lista, "1)RETE 4");
+                Ui.Find<AXVLC.AxVLCPlugin>(lista, "axVLCPlugin1").stop();
                 lista.starcanaleprecedenteelserai1();
                 Assert.Equal(Ui.rete4, Player(lista));
                 Lista nuova = new Lista();
