@@ -64,23 +64,13 @@ namespace CyraLin.Tests
         }
 
         [Fact]
-        public void Play_hands_the_player_the_channels_link()
+        public void Play_hands_the_player_the_channels_link_but_not_while_recording()
         {
             Ui.Run(() =>
             {
                 Lista lista = Ui.Lista();
                 Guarda(lista, "1)RETE 4");
                 Assert.Equal(Ui.rete4, Player(lista));
-            });
-        }
-
-        [Fact]
-        public void Nothing_plays_while_recording()
-        {
-            Ui.Run(() =>
-            {
-                Lista lista = Ui.Lista();
-                Guarda(lista, "1)RETE 4");
                 lista.recon = true;
                 try
                 {
