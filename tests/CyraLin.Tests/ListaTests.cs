@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -111,14 +113,34 @@ namespace CyraLin.Tests
                 Lista con = new Lista();
                 Assert.StartsWith("Benvenuto!", Assert.Single(Ui.Answer(() => { con.Show(); Application.DoEvents(); })));
                 Assert.True(con.Enabled);
-                Tutorialstart aiuto = CollegamentoForm.Tutorialstart;
-                aiuto.Show();
-                Ui.Find<CheckBox>(aiuto, "ck_nonmostrarepiu").Checked = true;
-                aiuto.Close();
-                Assert.True(new Properties.Settings().nonmostrarepiu2);
                 senza.Hide();
                 con.Hide();
             });
+            Avvia().DoCallBack(() =>
+            {
+                Properties.Settings.Default.nonmostrarepiu2 = false;
+                Properties.Settings.Default.Save();
+                Tutorialstart aiuto = CollegamentoForm.Tutorialstart;
+                aiuto.Show();
+                // Not Ui.Find: Ui's start would run again in this domain.
+                ((CheckBox)aiuto.Controls.Find("ck_nonmostrarepiu", true).Single()).Checked = true;
+                aiuto.Close();
+            });
+            AppDomain dopo = Avvia();
+            dopo.DoCallBack(() => AppDomain.CurrentDomain.SetData("letto", Properties.Settings.Default.nonmostrarepiu2));
+            Assert.True((bool)dopo.GetData("letto"));
+        }
+
+        /// <summary>
+        /// CyraLin started anew, as its own entry assembly under its own CyraLin.exe.config; its Main
+        /// returns at once without -secure.
+        /// </summary>
+        private static AppDomain Avvia()
+        {
+            string cartella = AppDomain.CurrentDomain.BaseDirectory;
+            AppDomain dominio = AppDomain.CreateDomain("CyraLin", null, new AppDomainSetup { ApplicationBase = cartella, ConfigurationFile = Path.Combine(cartella, "CyraLin.exe.config") });
+            dominio.ExecuteAssembly(Path.Combine(cartella, "CyraLin.exe"));
+            return dominio;
         }
     }
 }
