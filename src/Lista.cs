@@ -72,6 +72,7 @@ namespace CyraLin
         private void bt_registra_Click(object sender, EventArgs e)
         {
             CollegamentoForm.Registra.Show();
+            CollegamentoForm.Registra.Activate();
         }
 
         /// <summary>

@@ -113,6 +113,19 @@ namespace CyraLin.Tests
         }
 
         [Fact]
+        public void REGISTRA_brings_the_open_Registra_to_the_front()
+        {
+            Ui.Run(() =>
+            {
+                Lista lista = Mostra();
+                lista.Activate();
+                Assert.True(Ui.Until(() => Form.ActiveForm == lista));
+                Ui.Find<Button>(lista, "bt_registra").PerformClick();
+                Assert.True(Ui.Until(() => Form.ActiveForm == Registra));
+            });
+        }
+
+        [Fact]
         public void Tutorial_button_shows_the_recording_help()
         {
             Ui.Run(() =>
