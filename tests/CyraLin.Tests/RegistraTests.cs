@@ -118,6 +118,7 @@ namespace CyraLin.Tests
             Ui.Run(() =>
             {
                 Lista lista = Mostra();
+                Assert.True(Ui.Until(() => Form.ActiveForm == Registra));
                 lista.Activate();
                 Assert.True(Ui.Until(() => Form.ActiveForm == lista));
                 Ui.Find<Button>(lista, "bt_registra").PerformClick();
