@@ -7,6 +7,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Mail;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace CyraLin
@@ -241,8 +242,8 @@ namespace CyraLin
             CollegamentoForm.Lista.ClearItems();
             string expression;
             // Single quotes are doubled so that the search text cannot break the RowFilter string
-            // literal.
-            expression = "Name like '%" + (textfilter ?? "").Replace("'", "''") + "%'";
+            // literal, and the LIKE pattern's own characters * % [ ] are bracketed to match as text.
+            expression = "Name like '%" + Regex.Replace(textfilter ?? "", @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'";
             DataRow[] foundRows;
             foundRows = CollegamentoForm.dt_listaload.Select(expression);
             foreach (DataRow rowss in foundRows)
@@ -294,11 +295,12 @@ namespace CyraLin
                     else
                     {
 
-                        // Only "#EXTINF:-1," lines supply names; any other line apart from the
-                        // header is treated as a link.
-                        if (Lines.Contains("#EXTINF:-1,"))
+                        // "#EXTINF:" lines supply names, the text after the first comma outside the
+                        // quoted attributes; other lines that are neither blank nor "#" directives
+                        // are links.
+                        if (Lines.StartsWith("#EXTINF:"))
                         {
-                            name = Lines.Replace("#EXTINF:-1,", "");
+                            name = Lines.Substring(Regex.Match(Lines, "^(?:[^\",]|\"[^\"]*\")*,").Length);
                             string displayname = "";
                             // The id shown here is the one the next link line will be stored
                             // under, which keeps names and rows aligned.
@@ -306,7 +308,7 @@ namespace CyraLin
                             CollegamentoForm.Lista.AddNamesCombo(displayname.ToUpper());
                             CollegamentoForm.Registra.AddNamesCombo(displayname.ToUpper());
                         }
-                        else
+                        else if (Lines.Trim().Length > 0 && !Lines.StartsWith("#"))
                         {
                             link2 = Lines;
                             CollegamentoForm.dt_listaload.Rows.Add(new object[] { idint, name, link2 });
@@ -317,6 +319,7 @@ namespace CyraLin
 
                     }
                 }
+                myFile.Close();
                 // The key is set only after loading; duplicate ids would throw here.
                 CollegamentoForm.dt_listaload.PrimaryKey = new DataColumn[] { CollegamentoForm.dt_listaload.Columns["Id"] };
                 return true;

@@ -51,8 +51,7 @@ namespace CyraLin
 
         private void Lista_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // The sign-in window is only hidden, so closing this window ends the program. The
-            // hidden windows cancel their own closing, which would stop Application.Exit.
+            // The sign-in window is only hidden, so closing this window ends the program.
             Application.ExitThread();
         }
 

@@ -4,13 +4,15 @@ using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace CyraLin
 {
     /// <summary>
-    /// Scheduling form. Grid row i stands for row i of the "rec" table in CollegamentoForm.DSrec:
-    /// rows are appended to both in the same order and deleted by the same index.
+    /// Scheduling form. Rows are appended to the grid and to the "rec" table in
+    /// CollegamentoForm.DSrec in the same order; the grid can be sorted, so a deletion finds the
+    /// table row by the grid row's channel and start.
     /// </summary>
     public class Registra : Form
     {
@@ -52,8 +54,9 @@ namespace CyraLin
 
         private void Registra_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Only hidden, like the help windows, so that REGISTRA shows it again.
-            e.Cancel = true;
+            // Only hidden, like the help windows, so that REGISTRA shows it again; the program's
+            // exit and the system's shutdown close it.
+            e.Cancel = e.CloseReason != CloseReason.ApplicationExitCall && e.CloseReason != CloseReason.WindowsShutDown;
             this.Hide();
         }
 
@@ -164,10 +167,11 @@ namespace CyraLin
                     if (columnIndex != 3)
                         return;
                     int rowIndex = e.RowIndex;
-                    // A header click gives RowIndex -1; RemoveAt throws and the empty catch
-                    // ignores it.
+                    // A header click gives RowIndex -1; the lookup throws and the empty catch
+                    // ignores it. No two bookings share a start, so channel and start find the row.
+                    DataGridViewRow riga = dg_myrec.Rows[rowIndex];
+                    CollegamentoForm.DSrec.Tables["rec"].Rows.Remove(CollegamentoForm.DSrec.Tables["rec"].Rows.Cast<DataRow>().First(r => r["namechannel"].ToString() == riga.Cells[0].Value.ToString() && r["date_start"].ToString() == riga.Cells[1].Value.ToString()));
                     dg_myrec.Rows.RemoveAt(rowIndex);
-                    CollegamentoForm.DSrec.Tables["rec"].Rows.RemoveAt(rowIndex);
                     CollegamentoForm.DSrec.WriteXml(Application.StartupPath + "\\rec.xml");
                     // Cleared first, otherwise ReadXml would add the file's rows to those still in
                     // memory.
@@ -228,12 +232,22 @@ namespace CyraLin
         public void bt_stoprec_Click(object sender, EventArgs e)
         {
             CollegamentoForm.Lista.timer5.Stop();
-            // Throws if no process with this id is running. CloseMainWindow only asks the process
-            // to close its window; Close and Dispose release the handle.
-            Process processById = Process.GetProcessById(CollegamentoForm.Lista.vlcprocessid);
-            processById.CloseMainWindow();
-            processById.Close();
-            processById.Dispose();
+            // CloseMainWindow only asks the process to close its window; Close and Dispose release
+            // the handle. When VLC has already exited (no such id, or an id whose process has
+            // exited), the recording ends all the same.
+            try
+            {
+                Process processById = Process.GetProcessById(CollegamentoForm.Lista.vlcprocessid);
+                processById.CloseMainWindow();
+                processById.Close();
+                processById.Dispose();
+            }
+            catch (ArgumentException)
+            {
+            }
+            catch (InvalidOperationException)
+            {
+            }
             ((Control) CollegamentoForm.Lista.txt_report).Text = "La registrazione è terminata :" + Environment.NewLine + "Canale: " + CollegamentoForm.Lista.registering["namechannel"].ToString() + Environment.NewLine + "Inizio: " + CollegamentoForm.Lista.registering["date_start"].ToString() + Environment.NewLine + "Fine: " + DateTime.Now.ToString();
             CollegamentoForm.Lista.recon = false;
             CollegamentoForm.timer5start = false;

@@ -59,10 +59,10 @@ namespace CyraLin
                 Properties.Settings.Default.nonmostrarepiu = true;
                 Properties.Settings.Default.Save();
             }
-            // The close is cancelled and the window hidden, so the instance survives. Load runs
-            // only on first show, so the text and the checkbox are not refreshed later. The
-            // setting is only ever set to true here.
-            e.Cancel = true;
+            // Unless the program exits or the system shuts down, the close is cancelled and the
+            // window hidden, so the instance survives. Load runs only on first show, so the text
+            // and the checkbox are not refreshed later. The setting is only ever set to true here.
+            e.Cancel = e.CloseReason != CloseReason.ApplicationExitCall && e.CloseReason != CloseReason.WindowsShutDown;
             this.Hide();
             // Mono re-enables the windows that ShowDialog disabled only when the dialog really
             // closes, so they are enabled here.

@@ -81,7 +81,7 @@ namespace CyraLin
                 Properties.Settings.Default.nonmostrarepiu2 = true;
                 Properties.Settings.Default.Save();
             }
-            e.Cancel = true;
+            e.Cancel = e.CloseReason != CloseReason.ApplicationExitCall && e.CloseReason != CloseReason.WindowsShutDown;
             this.Hide();
             // Mono re-enables the windows that ShowDialog disabled only when the dialog really
             // closes, so they are enabled here.

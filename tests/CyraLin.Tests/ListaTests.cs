@@ -33,6 +33,12 @@ namespace CyraLin.Tests
                 Assert.Equal(new[] { "0)RAI 1", "1)RETE 4" }, Canali(CollegamentoForm.Lista));
                 Assert.Equal(new[] { "0)RAI 1", "1)RETE 4" }, Canali(CollegamentoForm.Registra));
                 Assert.Equal(Ui.rete4, Function.getLink("1)RETE 4"));
+                string attributi = Path.GetTempFileName();
+                File.WriteAllLines(attributi, new[] { "#EXTM3U url-tvg=\"http://epg.example\"", "#EXTINF:-1 tvg-id=\"rai1\" group-title=\"Nazionali, HD\",Rai 1", "#EXTVLCOPT:http-user-agent=Prova", Ui.rai1, "", "#EXTINF:-1 tvg-id=\"rete4\",Rete 4", Ui.rete4 });
+                Ui.Carica(new Uri(attributi).AbsoluteUri);
+                Assert.Equal(new[] { "0)RAI 1", "1)RETE 4" }, Canali(CollegamentoForm.Lista));
+                Assert.Equal(Ui.rai1, Function.getLink("0)RAI 1"));
+                Assert.Equal(Ui.rete4, Function.getLink("1)RETE 4"));
             });
         }
 
@@ -113,6 +119,8 @@ namespace CyraLin.Tests
                 Lista con = new Lista();
                 Assert.StartsWith("Benvenuto!", Assert.Single(Ui.Answer(() => { con.Show(); Application.DoEvents(); })));
                 Assert.True(con.Enabled);
+                Assert.True(Ui.Annulla(CollegamentoForm.Tutorialstart, CloseReason.UserClosing));
+                Assert.False(Ui.Annulla(CollegamentoForm.Tutorialstart, CloseReason.ApplicationExitCall));
                 senza.Hide();
                 con.Hide();
             });

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
@@ -99,10 +100,14 @@ namespace CyraLin.Tests
             {
                 Mostra();
                 Assert.Empty(Prenota("0)RAI 1", Fra(10), Fra(20)));
+                Assert.Empty(Prenota("1)RETE 4", Fra(30), Fra(40)));
                 CollegamentoForm.timer5start = true;
                 try { Assert.StartsWith("Stiamo utilizzando questi dati", Elimina().Single()); }
                 finally { CollegamentoForm.timer5start = false; }
-                Assert.Equal(1, Rec.Rows.Count);
+                Assert.Equal(2, Rec.Rows.Count);
+                Griglia.Sort(Griglia.Columns[0], ListSortDirection.Descending);
+                Assert.Empty(Elimina());
+                Assert.Equal("0)RAI 1", Assert.Single(Rec.Rows.Cast<DataRow>())["namechannel"]);
                 Assert.Empty(Elimina());
                 Assert.Equal(0, Griglia.Rows.Count);
                 Assert.Equal(0, Rec.Rows.Count);
@@ -123,6 +128,8 @@ namespace CyraLin.Tests
                 Assert.True(Ui.Until(() => Form.ActiveForm == lista));
                 Ui.Find<Button>(lista, "bt_registra").PerformClick();
                 Assert.True(Ui.Until(() => Form.ActiveForm == Registra));
+                Assert.True(Ui.Annulla(Registra, CloseReason.UserClosing));
+                Assert.False(Ui.Annulla(Registra, CloseReason.ApplicationExitCall));
             });
         }
 
@@ -134,6 +141,8 @@ namespace CyraLin.Tests
                 Mostra();
                 Assert.StartsWith("Benvenuto!", Assert.Single(Ui.Answer(Ui.Find<Button>(Registra, "bt_tutorial").PerformClick)));
                 Assert.True(Registra.Enabled);
+                Assert.True(Ui.Annulla(CollegamentoForm.Tutorialrec, CloseReason.UserClosing));
+                Assert.False(Ui.Annulla(CollegamentoForm.Tutorialrec, CloseReason.ApplicationExitCall));
             });
         }
 
@@ -169,6 +178,16 @@ namespace CyraLin.Tests
                 Assert.Equal(Ui.rete4, Ui.Find<AXVLC.AxVLCPlugin>(lista, "axVLCPlugin1").Text);
                 Assert.True(Ui.Until(() => !CollegamentoForm.refreshdgrec));
                 Assert.Equal(0, Griglia.Rows.Count);
+
+                // Ended by its button after VLC has already exited.
+                string uscito = Ui.Finto("vlc", "");
+                Rec.Rows.Add("1)RETE 4", DateTime.Now.ToString(), DateTime.Now.AddMinutes(5).ToString(), Ui.rete4);
+                Assert.True(Ui.Until(() => lista.recon && File.Exists(uscito)));
+                Assert.True(Ui.Until(() => { try { return Process.GetProcessById(lista.vlcprocessid).HasExited; } catch (ArgumentException) { return true; } }));
+                Registra.bt_stoprec.PerformClick();
+                Assert.False(lista.recon);
+                Assert.StartsWith("La registrazione è terminata", lista.txt_report.Text);
+                Assert.Equal(0, Rec.Rows.Count);
                 lista.timer4.Stop();
             });
         }

@@ -95,6 +95,16 @@ namespace CyraLin.Tests
             return texts;
         }
 
+        /// <summary>
+        /// Whether form's closing handler cancels a close for this reason.
+        /// </summary>
+        public static bool Annulla(Form form, CloseReason motivo)
+        {
+            FormClosingEventArgs e = new FormClosingEventArgs(motivo, false);
+            typeof(Form).GetMethod("OnFormClosing", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { e });
+            return e.Cancel;
+        }
+
         public static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
