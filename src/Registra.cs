@@ -49,7 +49,7 @@ namespace CyraLin
 
         public void AddNamesCombo(string Name)
         {
-            this.listBox1.Items.Add((object) Name);
+            this.listBox1.Items.Add(Name);
         }
 
         private void Registra_FormClosing(object sender, FormClosingEventArgs e)
@@ -70,11 +70,11 @@ namespace CyraLin
         {
             try
             {
-                foreach (DataRow row in (InternalDataCollectionBase) CollegamentoForm.DSrec.Tables["rec"].Rows)
+                foreach (DataRow row in CollegamentoForm.DSrec.Tables["rec"].Rows)
                 {
-                    DateTime dateTime1 = Convert.ToDateTime(row["date_start"]);
-                    DateTime dateTime2 = Convert.ToDateTime(row["date_end"]);
-                    if (inizio >= dateTime1 && inizio <= dateTime2)
+                    DateTime iniziorec = Convert.ToDateTime(row["date_start"]);
+                    DateTime finerec = Convert.ToDateTime(row["date_end"]);
+                    if (inizio >= iniziorec && inizio <= finerec)
                     {
                         err = "Esiste già una registrazione che rientra nella data di inizio selezionata!";
                         return false;
@@ -95,42 +95,42 @@ namespace CyraLin
             string err = "";
             if (this.listBox1.SelectedItem == null)
             {
-                int num = (int) MessageBox.Show("Seleziona un canale!!", "Avviso!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show("Seleziona un canale!!", "Avviso!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             else
             {
                 // Date from the picker, hour and minute from the numeric boxes, seconds zero. The
                 // picker's own time of day is ignored.
-                DateTime dateTime1 = new DateTime(this.dtp_iniziorec.Value.Year, this.dtp_iniziorec.Value.Month, this.dtp_iniziorec.Value.Day, Convert.ToInt32(this.nupinizioH.Value), Convert.ToInt32(this.nupinizioM.Value), 0);
-                DateTime dateTime2 = new DateTime(this.dtp_endrec.Value.Year, this.dtp_endrec.Value.Month, this.dtp_endrec.Value.Day, Convert.ToInt32(this.nupendH.Value), Convert.ToInt32(this.nupendM.Value), 0);
+                DateTime inizio = new DateTime(this.dtp_iniziorec.Value.Year, this.dtp_iniziorec.Value.Month, this.dtp_iniziorec.Value.Day, Convert.ToInt32(this.nupinizioH.Value), Convert.ToInt32(this.nupinizioM.Value), 0);
+                DateTime fine = new DateTime(this.dtp_endrec.Value.Year, this.dtp_endrec.Value.Month, this.dtp_endrec.Value.Day, Convert.ToInt32(this.nupendH.Value), Convert.ToInt32(this.nupendM.Value), 0);
                 // Seconds are zero, so the current minute already counts as past: at 14:30:20 a
                 // start of 14:30 is refused.
-                if (dateTime1 < DateTime.Now)
+                if (inizio < DateTime.Now)
                 {
-                    int num = (int) MessageBox.Show("La data di inizio dei essere maggiorne dell'ora attuale!", "Avviso!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show("La data di inizio dei essere maggiorne dell'ora attuale!", "Avviso!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
-                else if (dateTime1.AddMinutes(1.0) > dateTime2)
+                else if (inizio.AddMinutes(1.0) > fine)
                 {
                     // End must be at least one minute after start: 20:00–20:01 passes, 20:00–20:00
                     // is refused.
-                    int num = (int) MessageBox.Show("La data di fine deve essere almeno maggiore di 1 minuto rispotto alla data di inizio!", "Avviso!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show("La data di fine deve essere almeno maggiore di 1 minuto rispotto alla data di inizio!", "Avviso!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
-                else if (!this.checkdateinmyrec(dateTime1, ref err))
+                else if (!this.checkdateinmyrec(inizio, ref err))
                 {
-                    int num3 = (int) MessageBox.Show(err);
+                    MessageBox.Show(err);
                 }
                 else
                 {
                     // The grid row is added before the table row so both keep the same order.
                     // Dates are stored as culture-dependent ToString text and parsed back by
                     // Convert.ToDateTime, so both must run under the same culture.
-                    dg_myrec.Rows.Add(new object[4] { (object) listBox1.GetItemText(listBox1.SelectedItem).ToString(), (object) dateTime1.ToString(), (object) dateTime2.ToString(), (object) "ELIMINA" });
+                    dg_myrec.Rows.Add(new object[] { listBox1.GetItemText(listBox1.SelectedItem), inizio.ToString(), fine.ToString(), "ELIMINA" });
                     string link = Function.getLink(listBox1.GetItemText(listBox1.SelectedItem));
                     DataRow row = CollegamentoForm.DSrec.Tables["rec"].NewRow();
-                    row["namechannel"] = (object) listBox1.GetItemText(listBox1.SelectedItem);
-                    row["date_start"] = (object) dateTime1.ToString();
-                    row["date_end"] = (object) dateTime2.ToString();
-                    row["pathlinkchannel"] = (object) link;
+                    row["namechannel"] = listBox1.GetItemText(listBox1.SelectedItem);
+                    row["date_start"] = inizio.ToString();
+                    row["date_end"] = fine.ToString();
+                    row["pathlinkchannel"] = link;
                     CollegamentoForm.DSrec.Tables["rec"].Rows.Add(row);
                     CollegamentoForm.DSrec.WriteXml(Application.StartupPath + "\\rec.xml");
                     dg_myrec.Refresh();
@@ -151,8 +151,8 @@ namespace CyraLin
             nupinizioM.Value = DateTime.Now.Minute;
             nupendM.Value = DateTime.Now.Minute;
             dg_myrec.Rows.Clear();
-            foreach (DataRow row in (InternalDataCollectionBase) CollegamentoForm.DSrec.Tables["rec"].Rows)
-                dg_myrec.Rows.Add(new object[4] { (object) row["namechannel"].ToString(), (object) row["date_start"].ToString(), (object) row["date_end"].ToString(), (object) "ELIMINA" });
+            foreach (DataRow row in CollegamentoForm.DSrec.Tables["rec"].Rows)
+                dg_myrec.Rows.Add(new object[] { row["namechannel"].ToString(), row["date_start"].ToString(), row["date_end"].ToString(), "ELIMINA" });
         }
 
         private void dg_myrec_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -161,10 +161,10 @@ namespace CyraLin
             {
                 int columnIndex = e.ColumnIndex;
                 // Deleting is refused while CollegamentoForm.timer5start is set, and only the
-                // button column (index 3) deletes.
+                // ELIMINA button column deletes.
                 if (!CollegamentoForm.timer5start)
                 {
-                    if (columnIndex != 3)
+                    if (columnIndex != delete.Index)
                         return;
                     int rowIndex = e.RowIndex;
                     // A header click gives RowIndex -1; the lookup throws and the empty catch
@@ -181,7 +181,7 @@ namespace CyraLin
                 else
                     MessageBox.Show("Stiamo utilizzando questi dati, cancellare quando non ci sono registrazioni in corso.");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -193,8 +193,8 @@ namespace CyraLin
                 return;
             CollegamentoForm.refreshdgrec = false;
             dg_myrec.Rows.Clear();
-            foreach (DataRow row in (InternalDataCollectionBase) CollegamentoForm.DSrec.Tables["rec"].Rows)
-                dg_myrec.Rows.Add(new object[4] { (object) row["namechannel"].ToString(), (object) row["date_start"].ToString(), (object) row["date_end"].ToString(), (object) "ELIMINA" });
+            foreach (DataRow row in CollegamentoForm.DSrec.Tables["rec"].Rows)
+                dg_myrec.Rows.Add(new object[] { row["namechannel"].ToString(), row["date_start"].ToString(), row["date_end"].ToString(), "ELIMINA" });
         }
 
         private void bt_openrecfolder_Click(object sender, EventArgs e)
@@ -206,14 +206,14 @@ namespace CyraLin
 
         private void bt_tutorial_Click(object sender, EventArgs e)
         {
-            int num = (int) CollegamentoForm.Tutorialrec.ShowDialog();
+            CollegamentoForm.Tutorialrec.ShowDialog();
         }
 
         private void Registra_Shown(object sender, EventArgs e)
         {
             if (!Properties.Settings.Default.nonmostrarepiu)
             {
-                int num = (int) CollegamentoForm.Tutorialrec.ShowDialog();
+                CollegamentoForm.Tutorialrec.ShowDialog();
             }
             // Both buttons share one row: at 252 wide there is room for the stop button at x 493;
             // at 504 the folder button fills the row.
@@ -237,10 +237,10 @@ namespace CyraLin
             // exited), the recording ends all the same.
             try
             {
-                Process processById = Process.GetProcessById(CollegamentoForm.Lista.vlcprocessid);
-                processById.CloseMainWindow();
-                processById.Close();
-                processById.Dispose();
+                Process vlc = Process.GetProcessById(CollegamentoForm.Lista.vlcprocessid);
+                vlc.CloseMainWindow();
+                vlc.Close();
+                vlc.Dispose();
             }
             catch (ArgumentException)
             {
@@ -248,7 +248,7 @@ namespace CyraLin
             catch (InvalidOperationException)
             {
             }
-            ((Control) CollegamentoForm.Lista.txt_report).Text = "La registrazione è terminata :" + Environment.NewLine + "Canale: " + CollegamentoForm.Lista.registering["namechannel"].ToString() + Environment.NewLine + "Inizio: " + CollegamentoForm.Lista.registering["date_start"].ToString() + Environment.NewLine + "Fine: " + DateTime.Now.ToString();
+            CollegamentoForm.Lista.txt_report.Text = "La registrazione è terminata :" + Environment.NewLine + "Canale: " + CollegamentoForm.Lista.registering["namechannel"].ToString() + Environment.NewLine + "Inizio: " + CollegamentoForm.Lista.registering["date_start"].ToString() + Environment.NewLine + "Fine: " + DateTime.Now.ToString();
             CollegamentoForm.Lista.recon = false;
             CollegamentoForm.timer5start = false;
             // The report reads registering, so it is built before the row leaves the table.
@@ -364,7 +364,7 @@ namespace CyraLin
             this.dg_myrec.AllowUserToDeleteRows = false;
             this.dg_myrec.AllowUserToResizeRows = false;
             this.dg_myrec.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dg_myrec.Columns.AddRange((DataGridViewColumn) this.namechannel, (DataGridViewColumn) this.date_start, (DataGridViewColumn) this.date_end, (DataGridViewColumn) this.delete);
+            this.dg_myrec.Columns.AddRange(this.namechannel, this.date_start, this.date_end, this.delete);
             this.dg_myrec.Location = new Point(234, 250);
             this.dg_myrec.MultiSelect = false;
             this.dg_myrec.Name = "dg_myrec";
@@ -388,49 +388,29 @@ namespace CyraLin
             this.delete.Name = "delete";
             this.delete.Width = 46;
             this.nupinizioH.Location = new Point(292, 70);
-            int[] bits1 = new int[4];
-            bits1[0] = 23;
-            this.nupinizioH.Maximum = new Decimal(bits1);
+            this.nupinizioH.Maximum = new decimal(new int[] { 23, 0, 0, 0 });
             this.nupinizioH.Name = "nupinizioH";
             this.nupinizioH.Size = new Size(142, 20);
             this.nupinizioH.TabIndex = 8;
-            int[] bits2 = new int[4];
-            bits2[0] = 1;
-            Decimal num1 = new Decimal(bits2);
-            this.nupinizioH.Value = num1;
+            this.nupinizioH.Value = new decimal(new int[] { 1, 0, 0, 0 });
             this.nupinizioM.Location = new Point(292, 98);
-            int[] bits3 = new int[4];
-            bits3[0] = 59;
-            this.nupinizioM.Maximum = new Decimal(bits3);
+            this.nupinizioM.Maximum = new decimal(new int[] { 59, 0, 0, 0 });
             this.nupinizioM.Name = "nupinizioM";
             this.nupinizioM.Size = new Size(142, 20);
             this.nupinizioM.TabIndex = 9;
-            int[] bits4 = new int[4];
-            bits4[0] = 1;
-            Decimal num2 = new Decimal(bits4);
-            this.nupinizioM.Value = num2;
+            this.nupinizioM.Value = new decimal(new int[] { 1, 0, 0, 0 });
             this.nupendH.Location = new Point(591, 71);
-            int[] bits5 = new int[4];
-            bits5[0] = 23;
-            this.nupendH.Maximum = new Decimal(bits5);
+            this.nupendH.Maximum = new decimal(new int[] { 23, 0, 0, 0 });
             this.nupendH.Name = "nupendH";
             this.nupendH.Size = new Size(141, 20);
             this.nupendH.TabIndex = 10;
-            int[] bits6 = new int[4];
-            bits6[0] = 1;
-            Decimal num3 = new Decimal(bits6);
-            this.nupendH.Value = num3;
+            this.nupendH.Value = new decimal(new int[] { 1, 0, 0, 0 });
             this.nupendM.Location = new Point(591, 98);
-            int[] bits7 = new int[4];
-            bits7[0] = 59;
-            this.nupendM.Maximum = new Decimal(bits7);
+            this.nupendM.Maximum = new decimal(new int[] { 59, 0, 0, 0 });
             this.nupendM.Name = "nupendM";
             this.nupendM.Size = new Size(141, 20);
             this.nupendM.TabIndex = 11;
-            int[] bits8 = new int[4];
-            bits8[0] = 1;
-            Decimal num4 = new Decimal(bits8);
-            this.nupendM.Value = num4;
+            this.nupendM.Value = new decimal(new int[] { 1, 0, 0, 0 });
             this.lb_i_h.AutoSize = true;
             this.lb_i_h.BackColor = Color.Transparent;
             this.lb_i_h.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold);
@@ -505,32 +485,32 @@ namespace CyraLin
             this.bt_stoprec.Click += new EventHandler(this.bt_stoprec_Click);
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.BackgroundImage = (Image) Properties.Resources.black_abstract_wallpaper_images;
+            this.BackgroundImage = Properties.Resources.black_abstract_wallpaper_images;
             this.BackgroundImageLayout = ImageLayout.Stretch;
             this.ClientSize = new Size(754, 523);
-            this.Controls.Add((Control) this.bt_stoprec);
-            this.Controls.Add((Control) this.bt_tutorial);
-            this.Controls.Add((Control) this.bt_openrecfolder);
-            this.Controls.Add((Control) this.lb_e_m);
-            this.Controls.Add((Control) this.lb_e_h);
-            this.Controls.Add((Control) this.lb_i_m);
-            this.Controls.Add((Control) this.lb_i_h);
-            this.Controls.Add((Control) this.nupendM);
-            this.Controls.Add((Control) this.nupendH);
-            this.Controls.Add((Control) this.nupinizioM);
-            this.Controls.Add((Control) this.nupinizioH);
-            this.Controls.Add((Control) this.dg_myrec);
-            this.Controls.Add((Control) this.lb_myrec);
-            this.Controls.Add((Control) this.bt_addrec);
-            this.Controls.Add((Control) this.lb_recend);
-            this.Controls.Add((Control) this.lb_recstart);
-            this.Controls.Add((Control) this.dtp_endrec);
-            this.Controls.Add((Control) this.dtp_iniziorec);
-            this.Controls.Add((Control) this.listBox1);
+            this.Controls.Add(this.bt_stoprec);
+            this.Controls.Add(this.bt_tutorial);
+            this.Controls.Add(this.bt_openrecfolder);
+            this.Controls.Add(this.lb_e_m);
+            this.Controls.Add(this.lb_e_h);
+            this.Controls.Add(this.lb_i_m);
+            this.Controls.Add(this.lb_i_h);
+            this.Controls.Add(this.nupendM);
+            this.Controls.Add(this.nupendH);
+            this.Controls.Add(this.nupinizioM);
+            this.Controls.Add(this.nupinizioH);
+            this.Controls.Add(this.dg_myrec);
+            this.Controls.Add(this.lb_myrec);
+            this.Controls.Add(this.bt_addrec);
+            this.Controls.Add(this.lb_recend);
+            this.Controls.Add(this.lb_recstart);
+            this.Controls.Add(this.dtp_endrec);
+            this.Controls.Add(this.dtp_iniziorec);
+            this.Controls.Add(this.listBox1);
             this.Icon = (Icon) resources.GetObject("$this.Icon");
             this.MaximizeBox = false;
-            this.Name = nameof (Registra);
-            this.Text = nameof (Registra);
+            this.Name = "Registra";
+            this.Text = "Registra";
             this.FormClosing += new FormClosingEventHandler(this.Registra_FormClosing);
             this.Load += new EventHandler(this.Registra_Load);
             this.Shown += new EventHandler(this.Registra_Shown);
