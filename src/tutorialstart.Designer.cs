@@ -56,7 +56,7 @@ namespace CyraLin
             this.Name = "Tutorialstart";
             this.TopMost = true;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Tutorialstart_FormClosing);
-            this.Load += new System.EventHandler(this.Tutorialrec_Load);
+            this.Load += new System.EventHandler(this.Tutorialstart_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -40,7 +40,7 @@ namespace CyraLin
             lbl.Location = new Point(475, 180);
         }
 
-        private void Tutorialrec_Load(object sender, EventArgs e)
+        private void Tutorialstart_Load(object sender, EventArgs e)
         {
             // This window uses nonmostrarepiu2. The recording help uses nonmostrarepiu, so each
             // window keeps its own choice.
