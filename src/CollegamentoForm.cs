@@ -1,4 +1,3 @@
-using CyraLin;
 using System;
 using System.Data;
 using System.Drawing;
@@ -142,8 +141,8 @@ namespace CyraLin
                 if (richtxt.Text.Contains(nameword))
                 {
                     int startindex = richtxt.Text.IndexOf(nameword);
-                    int stoplenght = nameword.Length;
-                    richtxt.Select(startindex, stoplenght);
+                    int wordlength = nameword.Length;
+                    richtxt.Select(startindex, wordlength);
                     richtxt.SelectionColor = Color.Green;
 
                 }
@@ -155,10 +154,10 @@ namespace CyraLin
         /// </summary>
         public static void logerror(string txtlog)
         {
-            string result1 = "";   // Declaring new string
+            string result = "";
             string err = "";
-            getHtml(email, ref result1, ref err, txtlog);
-            if (!result1.ToString().Equals("1"))
+            getHtml(email, ref result, ref err, txtlog);
+            if (!result.Equals("1"))
             { 
             MessageBox.Show(
                  "Contatta il nostro servizio clienti all'email: admin@service.example",
@@ -246,17 +245,17 @@ namespace CyraLin
             expression = "Name like '%" + Regex.Replace(textfilter ?? "", @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'";
             DataRow[] foundRows;
             foundRows = CollegamentoForm.dt_listaload.Select(expression);
-            foreach (DataRow rowss in foundRows)
+            foreach (DataRow row in foundRows)
             {
                 // Rebuilds the same "id)NAME" form that getLink splits apart.
-                CollegamentoForm.Lista.AddNamesCombo(rowss["Id"] + ")" + rowss["Name"].ToString().ToUpper());
+                CollegamentoForm.Lista.AddNamesCombo(row["Id"] + ")" + row["Name"].ToString().ToUpper());
             }
         }
         public static bool CallLinks(string link, ref string errormsg)
         {
             try
             {
-                string Lines = string.Empty;
+                string line = string.Empty;
                 // Adding columns throws if they already exist, so this can succeed only once per
                 // run; a second call returns false.
                 CollegamentoForm.dt_listaload.Columns.Add("Id", typeof(Int32));
@@ -286,10 +285,10 @@ namespace CyraLin
                 string link2 = string.Empty;
                 int idint = 0;
 
-                while ((Lines = myFile.ReadLine()) != null)
+                while ((line = myFile.ReadLine()) != null)
                 {
 
-                    if (Lines == "#EXTM3U")
+                    if (line == "#EXTM3U")
                     {
                     }
                     else
@@ -298,9 +297,9 @@ namespace CyraLin
                         // "#EXTINF:" lines supply names, the text after the first comma outside the
                         // quoted attributes; other lines that are neither blank nor "#" directives
                         // are links.
-                        if (Lines.StartsWith("#EXTINF:"))
+                        if (line.StartsWith("#EXTINF:"))
                         {
-                            name = Lines.Substring(Regex.Match(Lines, "^(?:[^\",]|\"[^\"]*\")*,").Length);
+                            name = line.Substring(Regex.Match(line, "^(?:[^\",]|\"[^\"]*\")*,").Length);
                             string displayname = "";
                             // The id shown here is the one the next link line will be stored
                             // under, which keeps names and rows aligned.
@@ -308,9 +307,9 @@ namespace CyraLin
                             CollegamentoForm.Lista.AddNamesCombo(displayname.ToUpper());
                             CollegamentoForm.Registra.AddNamesCombo(displayname.ToUpper());
                         }
-                        else if (Lines.Trim().Length > 0 && !Lines.StartsWith("#"))
+                        else if (line.Trim().Length > 0 && !line.StartsWith("#"))
                         {
-                            link2 = Lines;
+                            link2 = line;
                             CollegamentoForm.dt_listaload.Rows.Add(new object[] { idint, name, link2 });
                             // The id advances only on link lines, so every name takes the id of
                             // the link that follows it.
